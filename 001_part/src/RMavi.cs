@@ -1,0 +1,19 @@
+using UnityEngine;
+
+[System.Serializable]
+public class RMavi : MonoBehaviour {
+
+	// Use this for initialization
+	
+	public void  Start (){
+
+	}
+	
+	/// <summary>
+	/// Fires only when this object has a Collider that receives the click or tap.
+	/// </summary>
+	public void  OnMouseDown (){
+		// The scene name must match a scene added to Build Settings exactly.
+		Application.LoadLevel("RMavi");
+		}
+}
