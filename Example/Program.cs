@@ -22,16 +22,14 @@ public static class Program {
 
 	public static void Run(TextReader input) {
 		Player.NewScene();
-		List<GameObject> scene = new List<GameObject>();
+		List<GameObject> scene = Player.scene;
 		foreach (Type type in typeof(ViewModel).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(MonoBehaviour)))) {
 			GameObject holder = new GameObject(type.Name);
-			scene.Add(holder);
 			MonoBehaviour script = holder.AddComponent(type);
 			foreach (FieldInfo field in type.GetFields().Where(f => f.FieldType == typeof(GameObject))) {
 				GameObject part = new GameObject(type.Name + "/" + field.Name);
 				part.SetActive(startOn.Contains(field.Name));
 				field.SetValue(script, part);
-				scene.Add(part);
 			}
 		}
 		Player.Step(KeyCode.None);
@@ -39,11 +37,12 @@ public static class Program {
 		while (!Player.hasQuit && (line = input.ReadLine()) != null) {
 			bool[] wasOn = scene.Select(o => o.activeSelf).ToArray();
 			string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-			GameObject target = scene.Find(o => words.Length == 2 && o.name == words[0]);
-			if (words.Length == 2 && words[0] == "wait" && float.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float seconds)) {
+			string verb = words.Length == 2 ? words[0] : null;
+			GameObject target = scene.Find(o => o.name == verb);
+			if (verb == "wait" && float.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float seconds)) {
 				for (int i = 0; i < Math.Round(seconds * Player.framesPerSecond); i++)
 					Player.Step(KeyCode.None);
-			} else if (words.Length == 2 && words[0] == "key") {
+			} else if (verb == "key") {
 				if (Enum.TryParse(words[1], out KeyCode key) && Enum.IsDefined(key))
 					Player.Step(key);
 				else

@@ -15,7 +15,7 @@ namespace UnityEngine {
 	/// </summary>
 	public static class Player {
 		public const int framesPerSecond = 50;
-		internal static readonly List<GameObject> scene = new List<GameObject>();
+		public static readonly List<GameObject> scene = new List<GameObject>();
 		internal static int frame = -1;
 		public static bool hasQuit { get; internal set; }
 
