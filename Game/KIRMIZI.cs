@@ -5,10 +5,10 @@ public class KIRMIZI : MonoBehaviour
 	private void Start()
 	{
 		// Don't forget to null check (crash otherwise)
-		AdmobVNTIS_Interstitial aa = AdmobVNTIS_Interstitial._get();
-		if(aa != null)
+		AdmobVNTIS_Interstitial AdMobInterstitial = AdmobVNTIS_Interstitial._get();
+		if(AdMobInterstitial != null)
 		{
-			aa.OnAdOpened += callThisMethodWhenAdOpened;
+			AdMobInterstitial.OnAdOpened += callThisMethodWhenAdOpened;
 		}
 	}
 	

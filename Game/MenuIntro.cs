@@ -13,13 +13,13 @@ public class MenuIntro : MonoBehaviour {
 	public GameObject quit;
 	// Use this for initialization
 	void Start () {
-		StartCoroutine (Example ());
+		StartCoroutine (ShowMenu ());
 	}
 	/// <summary>
 	/// Turns on the menu objects 6.5 s after Start. The two prints give the start and end times,
 	/// for example 0.0 and about 6.5.
 	/// </summary>
-	IEnumerator Example() {
+	IEnumerator ShowMenu() {
 		print(Time.time);
 		// WaitForSeconds uses scaled time, so a timeScale of 0 holds the buttons back
 		// indefinitely.
